@@ -157,7 +157,7 @@ namespace JalraDor
        /// </summary>
        /// <param name="strwhere"></param>
        /// <returns></returns>
-       public T[] LoadAll(string[] strwhere)
+       public T[] LoadAll(params string[] strwhere)
        {
            string sql = GetSQLByStringArrary(strwhere);
            T[] ts = GetDataBySql(sql);

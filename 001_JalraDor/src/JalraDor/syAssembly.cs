@@ -98,7 +98,7 @@ namespace JalraDor
         {
             return DeleteInfo(sa);
         }
-        public syAssembly[] GetsyAssemblyAndCreateUser(string[] strwhere)
+        public syAssembly[] GetsyAssemblyAndCreateUser(params string[] strwhere)
         {
             return LoadAll(strwhere);
         }
