@@ -21,10 +21,10 @@ namespace IXDADEX.comm
             // this object.
             this.Dispose();
 
-            // Creates Excel through COM by class ID rather than by ProgID; CreateExcelApplication
-            // first calls Dispose, so any Excel instance this object already holds is quit and
-            // released before a new one starts.
-            _ExcelApp = (Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new System.Guid("00024500-0000-0000-C000-000000000046")));
+            // Creates Excel through its Application coclass (with the interop assembly, the same
+            // class ID as before); CreateExcelApplication first calls Dispose, so any Excel
+            // instance this object already holds is quit and released before a new one starts.
+            _ExcelApp = new Application();
             // Hidden, silent, without link prompts and without events, so automation is not
             // blocked by dialogs or by workbook macros reacting to edits.
             _ExcelApp.Visible = false;
