@@ -279,7 +279,7 @@ namespace IXDADEX.acr
             // 
             // Column2
             // 
-            this.Column2.DataPropertyName = "ProjectName";
+            this.Column2.DataPropertyName = "MaterialName";
             this.Column2.HeaderText = "项目名称";
             this.Column2.Name = "Column2";
             this.Column2.ReadOnly = true;
@@ -307,7 +307,7 @@ namespace IXDADEX.acr
             // 
             // Column6
             // 
-            this.Column6.DataPropertyName = "ProjectType";
+            this.Column6.DataPropertyName = "TypeName";
             this.Column6.HeaderText = "类型";
             this.Column6.Name = "Column6";
             this.Column6.ReadOnly = true;

@@ -37,13 +37,14 @@ namespace IXDADEX.acr
                 dgvProjectInfo.AutoGenerateColumns = false;
                 BindTypeData();
                 BindInfoData();
-                // Only the exact value "model" uses tempmodelarea. Any other value, including
-                // null, uses tempProject_Area.
-                if (FormSource == "model")
+                // Opened from the template editor (FormSource is its Name, "fmModelInfo"), the
+                // group comes in tempModelArea. Any other value, including null, uses
+                // tempProject_Area.
+                if (FormSource == "fmModelInfo")
                 {
-                    if (tempmodelarea != null && tempmodelarea.ID > 0)
+                    if (tempModelArea != null && tempModelArea.ID > 0)
                     {
-                        lblName.Text = tempmodelarea.AreaName.Trim();
+                        lblName.Text = tempModelArea.AreaName.Trim();
                     }
                 }
                 else

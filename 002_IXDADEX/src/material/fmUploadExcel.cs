@@ -293,10 +293,9 @@ namespace IXDADEX.material
             foreach (syProject_Info item in lst)
             {
                 // An existing type counts as a match when its name contains the row's type, not
-                // only when it equals it: with "瓷砖" stored, a row typed "瓷" adds no new type. Rows
-                // are checked only against stored types, so two rows with the same new type add it
-                // twice.
-                var re = sds.Where(sb => sb.TypeName.Trim().Contains(item.ProjectType.Trim()));
+                // only when it equals it: with "瓷砖" stored, a row typed "瓷" adds no new type. An
+                // empty table gives null, and a new type is added once however many rows name it.
+                var re = (sds ?? new syProjectType[0]).Concat(list).Where(sb => sb.TypeName.Trim().Contains(item.ProjectType.Trim()));
                 if (re == null || re.Count() == 0)
                 {
                     syProjectType lsd = new syProjectType();
@@ -316,10 +315,9 @@ namespace IXDADEX.material
             {
                 foreach (syMaterialInfo mi in lst)
                 {
-                    // Same containment rule as the project types: a stored name that contains the
-                    // row's type counts as existing, and repeated new types are added once per
-                    // row.
-                    var re = mt.Where(sb => sb.TypeName.Trim().Contains(mi.TypeName.Trim()));
+                    // Same rule as the project types: a stored or already added name that contains
+                    // the row's type counts as existing.
+                    var re = (mt ?? new syMaterialType[0]).Concat(list).Where(sb => sb.TypeName.Trim().Contains(mi.TypeName.Trim()));
                     if (re == null || re.Count() == 0)
                     {
                         syMaterialType lsd = new syMaterialType();

@@ -547,6 +547,7 @@ namespace IXDADEX.mod
                            if (result > 0)
                            {
                                InitProjectArea();
+                               UpdateTotalMoney();
                            }
                            else
                            {
@@ -846,6 +847,7 @@ namespace IXDADEX.mod
                                  if (result > 0)
                                  {
                                      BindInfoList(tvArea.SelectedNode);
+                                     UpdateTotalMoney();
                                  }
                                  else
                                  { 
@@ -946,6 +948,7 @@ namespace IXDADEX.mod
                             {
                                 //更新当前节点主材的列表
                                 BindInfoList(node);
+                                UpdateTotalMoney();
 
                             }
                             else 
