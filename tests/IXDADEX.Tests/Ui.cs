@@ -47,6 +47,14 @@ namespace IXDADEX.Tests
             ExceptionDispatchInfo failure = null;
             EventHandler idle = (sender, e) =>
             {
+                // After a failure the windows the test opened are closed, the last first, so
+                // that the program returns and the failure is reported.
+                Form last = Application.OpenForms.Cast<Form>().LastOrDefault(f => !before.Contains(f));
+                if (failure != null && last != null)
+                {
+                    last.Close();
+                    return;
+                }
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!seen.Add(form))
@@ -67,13 +75,7 @@ namespace IXDADEX.Tests
                         }
                         catch (Exception ex)
                         {
-                            // Closes what the test opened, so that the program returns and the
-                            // failure is reported instead of a window left waiting.
                             failure = ExceptionDispatchInfo.Capture(ex is TargetInvocationException ? ex.InnerException : ex);
-                            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).Reverse().ToList())
-                            {
-                                open.Close();
-                            }
                         }
                     }
                     else
