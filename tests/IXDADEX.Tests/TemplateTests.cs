@@ -134,6 +134,12 @@ namespace IXDADEX.Tests
                 SelectRow(picker, "dgvProjectInfo", 0);
                 Click(picker, "btnAddInfo");
                 Click(picker, "btnAddInfo");
+                SelectRow(picker, "dgvSelect", 0);
+                Click(picker, "btnEditSelect");
+                Assert.Equal("375.00", Get<DataGridView>(picker, "dgvSelect").Rows[0].Cells[5].Value);
+                SelectRow(picker, "dgvType", 1);
+                Raise(picker, "dgvType_CellClick", new DataGridViewCellEventArgs(0, 1));
+                Assert.Equal("铺地砖", ((syProject_Info[])Get<DataGridView>(picker, "dgvProjectInfo").DataSource).Single().ProjectName);
                 Click(picker, "btnSaveSelect");
             }, count =>
             {
@@ -141,7 +147,8 @@ namespace IXDADEX.Tests
                 Assert.Equal("请输入数量！", Messages.Last());
                 SetText(count, "txtCount", "10");
                 Click(count, "btnOK");
-            }, count => { SetText(count, "txtCount", "12.5"); Click(count, "btnOK"); },
+            }, count => { SetText(count, "txtCount", "5"); Click(count, "btnOK"); },
+               count => { Assert.Equal("5", Get<Control>(count, "txtCount").Text); SetText(count, "txtCount", "12.5"); Click(count, "btnOK"); },
                count => { Assert.Equal("12.5", Get<Control>(count, "txtCount").Text); SetText(count, "txtCount", "10"); Click(count, "btnOK"); });
 
             Assert.Null(new modelList().LoadAll());

@@ -1,37 +1,22 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace IXDADEX.Tests
 {
     /// <summary>
-    /// Each test starts on an empty database in a folder of its own, and drives the program's
-    /// windows without waiting on them: every window that opens is handed, in order, to the
-    /// next of the test's handlers, and every message box is answered Yes and its text kept.
+    /// Each test starts on an empty database in a folder of its own (FreshDatabase), and drives
+    /// the program's windows without waiting on them: every window that opens is handed, in
+    /// order, to the next of the test's handlers, and every message box is answered Yes and its
+    /// text kept.
     /// </summary>
-    public class Ui : IDisposable
+    public class Ui : JalraDor.Tests.FreshDatabase
     {
-        protected readonly string Dir = Path.Combine(Path.GetTempPath(), "ixdadex-" + Guid.NewGuid().ToString("N"));
         protected readonly List<string> Messages = new List<string>();
-
-        public Ui()
-        {
-            Directory.CreateDirectory(Dir);
-            AppDomain.CurrentDomain.SetData("DataDirectory", Dir);
-        }
-
-        public void Dispose()
-        {
-            AppDomain.CurrentDomain.SetData("DataDirectory", null);
-            Directory.Delete(Dir, true);
-        }
 
         /// <summary>Starts the program as its users do, through Program.Main.</summary>
         protected void Start(params Action<Form>[] handlers)

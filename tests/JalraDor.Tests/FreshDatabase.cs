@@ -12,18 +12,18 @@ namespace JalraDor.Tests
     /// </summary>
     public class FreshDatabase : IDisposable
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "jalrador-" + Guid.NewGuid().ToString("N"));
+        protected readonly string Dir = Path.Combine(Path.GetTempPath(), "ixdadex-" + Guid.NewGuid().ToString("N"));
 
         public FreshDatabase()
         {
-            Directory.CreateDirectory(dir);
-            AppDomain.CurrentDomain.SetData("DataDirectory", dir);
+            Directory.CreateDirectory(Dir);
+            AppDomain.CurrentDomain.SetData("DataDirectory", Dir);
         }
 
         public void Dispose()
         {
             AppDomain.CurrentDomain.SetData("DataDirectory", null);
-            Directory.Delete(dir, true);
+            Directory.Delete(Dir, true);
         }
     }
 }
