@@ -77,6 +77,7 @@ namespace ComponentFactory.Krypton.Toolkit
         public KryptonLabel()
         {
             Values = new ContentValues(this);
+            AutoSize = true;
         }
 
         public ContentValues Values { get; private set; }
