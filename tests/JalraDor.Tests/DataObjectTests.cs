@@ -24,6 +24,7 @@ namespace JalraDor.Tests
 
             Assert.Equal("个", new syUnit { UnitName = "个" }.Load(new[] { "UnitName" }).UnitName);
             Assert.Single(unit.GetDataBySql("select top 1 * from syUnit where UnitName like '%米%'"));
+            Assert.Equal(0, unit.GetDataBySql("select null as ID, UnitName from syUnit")[0].ID);
             Assert.Equal(1, unit.DeleteUnit(first));
             Assert.Equal(2, unit.GetAllsyUnit().Length);
         }

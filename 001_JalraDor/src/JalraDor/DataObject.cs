@@ -260,9 +260,9 @@ namespace JalraDor
                    info = new T();
                    foreach (System.Reflection.PropertyInfo pi in pis)
                    {
-                       // DBNull becomes "", which is fine for string properties, but SetValue
-                       // throws for an int property such as ID if the column is null.
-                       object obj = dr[pi.Name.Trim()] != System.DBNull.Value ? dr[pi.Name.Trim()] : "";
+                       // DBNull becomes "" for a string property and the type's default (0 for an
+                       // int such as ID) for any other.
+                       object obj = dr[pi.Name.Trim()] != System.DBNull.Value ? dr[pi.Name.Trim()] : pi.PropertyType == typeof(string) ? (object)"" : null;
                        pi.SetValue(info, obj, null);
                    }
                    lst.Add(info);
