@@ -65,6 +65,18 @@ namespace IXDADEX.Tests
                 Assert.Throws<Exception>(() => excel.ReadRow(5));
                 excel.ChangeCurrSheet(3);
                 Assert.Equal("末页", excel.ReadCell(1, 1));
+                Assert.Equal(new string[,] { { "末页" } }, excel.ReadRows(1));
+
+                // A failed save is reported and leaves the file it was to replace as it was.
+                excel.WriteCell(1, 1, new string('长', 40000));
+                byte[] saved = File.ReadAllBytes(path);
+                Assert.ThrowsAny<Exception>(() => excel.SaveExcel(path));
+                Assert.Equal(saved, File.ReadAllBytes(path));
+            }
+            File.WriteAllText(path, "不是表格");
+            using (ExcelApp excel = new ExcelApp())
+            {
+                Assert.ThrowsAny<Exception>(() => excel.OpenExcel(path));
             }
         }
 

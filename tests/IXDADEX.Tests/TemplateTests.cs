@@ -90,12 +90,16 @@ namespace IXDADEX.Tests
                 tree.SelectedNode = tree.Nodes[0].Nodes[0];
                 Click(editor, "btnDeleteChildProject");
                 Assert.Empty(tree.Nodes[0].Nodes);
+                modelArea left = new modelArea().LoadAll().Single();
+                Assert.Equal(new[] { "主材", "1", mm.ID.ToString(), "M1" }, new[] { left.AreaName, left.AddOne, left.MainID, left.MainCode });
+                Assert.Null(new modelList().LoadAll());
+                tree.SelectedNode = tree.Nodes[1].Nodes[0];
+                Click(editor, "btnDeleteChildProject");
+                Assert.Empty(tree.Nodes[1].Nodes);
                 editor.Close();
             }, area => { SetText(area, "txtAreaName", "主材"); Click(area, "btnSave"); },
                area => { Assert.Equal("客厅", Get<Control>(area, "txtAreaName").Text); SetText(area, "txtAreaName", "餐厅"); Click(area, "btnSave"); });
-            modelArea left = new modelArea().LoadAll().Single();
-            Assert.Equal(new[] { "主材", "1", mm.ID.ToString(), "M1" }, new[] { left.AreaName, left.AddOne, left.MainID, left.MainCode });
-            Assert.Null(new modelList().LoadAll());
+            Assert.Null(new modelArea().LoadAll());
         }
 
         [Fact]

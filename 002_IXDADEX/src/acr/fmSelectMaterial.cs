@@ -301,7 +301,7 @@ namespace IXDADEX.acr
             try
             {
                 this.dgvMaterial.Refresh();
-                syProject_Info[] list = new syProject_Info().LoadAllInfo();
+                syMaterialInfo[] list = new syMaterialInfo().GetAllsyMaterialInfo();
                 this.dgvMaterial.DataSource = list;
             }
             catch (Exception ex)

@@ -48,6 +48,10 @@ namespace IXDADEX.ass
                 // arguments, so a dummy sender and cell (0,0) are enough.
                 dgvType_CellClick(new object(), new DataGridViewCellEventArgs(0, 0));
             }
+            else
+            {
+                dgvAssembly.Rows.Clear();
+            }
         }
 
         /// <summary>

@@ -177,9 +177,14 @@ namespace IXDADEX.comm
 
             try
             {
-                // When the block is a single cell Value2 is a scalar, not an array, and this cast
-                // throws InvalidCastException.
-                object[,] values = (object[,])range.Value2;
+                // When the block is a single cell Value2 is a scalar, not an array; it is then put
+                // in a 1 x 1 array with lower bounds of 1, as Excel gives a block.
+                object[,] values = range.Value2 as object[,];
+                if (values == null)
+                {
+                    values = (object[,])Array.CreateInstance(typeof(object), new int[] { 1, 1 }, new int[] { 1, 1 });
+                    values[1, 1] = range.Value2;
+                }
                 return this.CopyToStringArray(values);
             }
             finally
@@ -259,8 +264,7 @@ namespace IXDADEX.comm
         /// <param name="sheetName">其中的工作表的标题</param>
         public virtual void CreateExcel(string sheetName)
         {
-            // Any failure here is swallowed; callers find out only through IsCreateExcelApp being
-            // false or later null references on the current sheet.
+            // A failure here is passed on to the caller.
             try
             {
                 //创建相应的Excel应用程序
@@ -284,6 +288,7 @@ namespace IXDADEX.comm
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -313,8 +318,7 @@ namespace IXDADEX.comm
                 throw new Exception("非Excel文件");
             }
 
-            // Errors while opening are swallowed, so a damaged file leaves this object without a
-            // workbook and later reads see 0 rows.
+            // Errors while opening, such as a damaged file, are passed on to the caller.
             try
             {
                 //创建相应的Excel应用程序
@@ -335,6 +339,7 @@ namespace IXDADEX.comm
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -354,22 +359,30 @@ namespace IXDADEX.comm
                 throw new Exception("文件扩展名不正确，应为.xls");
             }
 
+            byte[] oldFile = null;
             try
             {
                 // Deleting first keeps SaveAs from raising its overwrite prompt, which would block
-                // because Excel is hidden.
+                // because Excel is hidden. The old file's bytes are kept to be written back if the
+                // save fails.
                 if (System.IO.File.Exists(path))
                 {
+                    oldFile = System.IO.File.ReadAllBytes(path);
                     System.IO.File.Delete(path);
                 }
                 _ExcelWorkbook.SaveAs(path, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, XlSaveAsAccessMode.xlNoChange, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
             }
             catch (Exception)
             {
+                if (oldFile != null)
+                {
+                    System.IO.File.WriteAllBytes(path, oldFile);
+                }
                 //释放已有的资源
                 this.QuitExcelApplication();
                 //释放COM组件的引用
                 this.ReleaseComRef();
+                throw;
             }
         }
 

@@ -23,18 +23,18 @@ namespace IXDADEX.comm
             // Passing true appends, so every error from the same day collects in one file.
             StreamWriter sw = new StreamWriter(filePath, true);//文件目录，是否添加
 
-            // The "u" format gives a sortable timestamp such as 2024-01-05 14:03:07Z.
-            string time = System.DateTime.Now.ToString("u");
+            // A sortable local timestamp such as 2024-01-05 14:03:07.
+            string time = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             StringBuilder stb = new StringBuilder();
             stb.Append(time);//时间
             stb.AppendLine();
-            stb.Append(ex.StackTrace.Trim());
+            stb.Append(Convert.ToString(ex.StackTrace).Trim());
             stb.AppendLine();
             stb.AppendLine(ex.Message);
             stb.AppendLine();
             stb.AppendLine(ex.Source);
             stb.AppendLine();
-            stb.Append(ex.TargetSite.Name);
+            stb.Append(ex.TargetSite != null ? ex.TargetSite.Name : "");
             stb.AppendLine();
             // Trimming drops the final line break from the builder, and WriteLine adds exactly
             // one, so each entry ends with a single newline.

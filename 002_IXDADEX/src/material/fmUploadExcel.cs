@@ -34,7 +34,7 @@ namespace IXDADEX.material
         private void lblDownLoad_LinkClicked(object sender, EventArgs e)
         {
             //下载导入模板
-            savefile.Filter = ".xls|";
+            savefile.Filter = ".xls|*.xls";
             if (FromSource == 1)
             {
                 savefile.FileName = "项目导入模板.xls";
@@ -101,7 +101,7 @@ namespace IXDADEX.material
         /// </summary>
         private void btnOpenFile_Click(object sender, EventArgs e)
         {
-            openfile.Filter = ".xls|";
+            openfile.Filter = ".xls|*.xls;*.xlsx";
             openfile.Multiselect = false;
             openfile.Title = "选择要导入的文件";
             if (openfile.ShowDialog(this) == DialogResult.OK)
@@ -135,7 +135,7 @@ namespace IXDADEX.material
                     if (File.Exists(fileName))
                     {
                         // Only FromSource 1 and 2 import. Any other value does nothing, and the
-                        // progress panel stays shown.
+                        // progress panel is hidden again.
                         if (FromSource == 1)
                         {
                             ExcelToProject();
@@ -144,6 +144,7 @@ namespace IXDADEX.material
                         {
                             ExcelToMaterial();
                         }
+                        ppGress.Visible = false;
                     }
                 }
                 else
@@ -292,10 +293,9 @@ namespace IXDADEX.material
             List<syProjectType> list = new List<syProjectType>();
             foreach (syProject_Info item in lst)
             {
-                // An existing type counts as a match when its name contains the row's type, not
-                // only when it equals it: with "瓷砖" stored, a row typed "瓷" adds no new type. An
-                // empty table gives null, and a new type is added once however many rows name it.
-                var re = (sds ?? new syProjectType[0]).Concat(list).Where(sb => sb.TypeName.Trim().Contains(item.ProjectType.Trim()));
+                // An existing type counts as a match when its name equals the row's type. An empty
+                // table gives null, and a new type is added once however many rows name it.
+                var re = (sds ?? new syProjectType[0]).Concat(list).Where(sb => sb.TypeName.Trim() == item.ProjectType.Trim());
                 if (re == null || re.Count() == 0)
                 {
                     syProjectType lsd = new syProjectType();
@@ -315,9 +315,9 @@ namespace IXDADEX.material
             {
                 foreach (syMaterialInfo mi in lst)
                 {
-                    // Same rule as the project types: a stored or already added name that contains
+                    // Same rule as the project types: a stored or already added name that equals
                     // the row's type counts as existing.
-                    var re = (mt ?? new syMaterialType[0]).Concat(list).Where(sb => sb.TypeName.Trim().Contains(mi.TypeName.Trim()));
+                    var re = (mt ?? new syMaterialType[0]).Concat(list).Where(sb => sb.TypeName.Trim() == mi.TypeName.Trim());
                     if (re == null || re.Count() == 0)
                     {
                         syMaterialType lsd = new syMaterialType();

@@ -59,15 +59,14 @@ namespace IXDADEX.mod
                 //根据主单编码查询子工程、主材项目。
                 area.MainCode = tempModelMain.Code.Trim();
                 modelArea[] areas = area.GetAllModelAreaByMainID("MainCode");
+                //清空原有节点。
+                tvArea.Nodes[0].Nodes.Clear();
+                tvArea.Nodes[1].Nodes.Clear();
                 if (areas != null && areas.Length > 0)
                 {
                      //如果有子工程，去除treeview复选框，
 
                     tvArea.CheckBoxes = false;
-
-                    //清空原有节点。
-                    tvArea.Nodes[0].Nodes.Clear();
-                    tvArea.Nodes[1].Nodes.Clear();
 
                     TreeNode node;
                     foreach (modelArea ara in areas)
