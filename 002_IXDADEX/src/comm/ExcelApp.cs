@@ -179,11 +179,12 @@ namespace IXDADEX.comm
             {
                 // When the block is a single cell Value2 is a scalar, not an array; it is then put
                 // in a 1 x 1 array with lower bounds of 1, as Excel gives a block.
-                object[,] values = range.Value2 as object[,];
+                object value2 = range.Value2;
+                object[,] values = value2 as object[,];
                 if (values == null)
                 {
                     values = (object[,])Array.CreateInstance(typeof(object), new int[] { 1, 1 }, new int[] { 1, 1 });
-                    values[1, 1] = range.Value2;
+                    values[1, 1] = value2;
                 }
                 return this.CopyToStringArray(values);
             }
