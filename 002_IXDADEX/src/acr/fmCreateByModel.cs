@@ -107,11 +107,11 @@ namespace IXDADEX.acr
                             if (pm != null && pm.ID > 0)
                             {
                                 // An empty list is passed as null rather than as an empty array.
-                                Project_Area[] passs = pas != null && pas.Count > 0 ? pas.ToArray() : null;
+                                Project_Area[] areaArray = pas != null && pas.Count > 0 ? pas.ToArray() : null;
 
-                                ProjectList[] plsss = pls != null && pls.Count > 0 ? pls.ToArray() : null;
+                                ProjectList[] listArray = pls != null && pls.Count > 0 ? pls.ToArray() : null;
 
-                                int result = pm.AddMainAndAreaAndList(pm, passs, plsss);
+                                int result = pm.AddMainAndAreaAndList(pm, areaArray, listArray);
 
                                 if (result > 0)
                                 {

@@ -168,14 +168,14 @@ namespace IXDADEX.acr
             dgr.Cells[2].Value = pi.Price.Trim();
             dgr.Cells[3].Value = pi.Unit.Trim();
             dgr.Cells[4].Value = fc.strCount.Trim();
+            double price = 0;
+            double.TryParse(pi.Price.Trim(), out price);
             double count = 0;
-            double.TryParse(pi.Price.Trim(), out count);
-            double selcount = 0;
-            double.TryParse(fc.strCount.Trim(), out selcount);
+            double.TryParse(fc.strCount.Trim(), out count);
             // The amount is price times quantity with two decimals. For example, price "12.5" and
             // quantity "3" give "37.50". Text that does not parse counts as 0, so the amount
             // becomes "0.00".
-            dgr.Cells[5].Value = (count * selcount).ToString("0.00");
+            dgr.Cells[5].Value = (price * count).ToString("0.00");
             dgr.Cells[6].Value = pi.Mark.Trim();
             // clTypeID holds the type name text, not a numeric ID. HasCover and
             // GetHasSelectGridRow compare against this text.
@@ -308,11 +308,11 @@ namespace IXDADEX.acr
                         if (fm.ShowDialog(this) == DialogResult.Yes)
                         {
                             dgr.Cells[4].Value = fm.strCount.Trim();
+                            double price = 0;
+                            double.TryParse(pInfo.Price.Trim(), out price);
                             double count = 0;
-                            double.TryParse(pInfo.Price.Trim(), out count);
-                            double selcount = 0;
-                            double.TryParse(fm.strCount.Trim(), out selcount);
-                            dgr.Cells[5].Value = (count * selcount).ToString("0.00");
+                            double.TryParse(fm.strCount.Trim(), out count);
+                            dgr.Cells[5].Value = (price * count).ToString("0.00");
                         }
                     }
                 }

@@ -276,15 +276,15 @@ namespace IXDADEX.ass
                             sysAss.Mark = selectedRow.Cells["clmark"].Value.ToString().Trim();
                             sysAss.Price = selectedRow.Cells["clPrice"].Value.ToString().Trim();
                             sysAss.ProjectInfoName = selectedRow.Cells["clProjectName"].Value.ToString();
-                            double project = 0;
-                            double projectcount = 0;
+                            double price = 0;
+                            double count = 0;
                             // TryParse uses the current culture. An unparsable price or count
                             // counts as 0, so the total becomes "0.00".
-                            double.TryParse(sysAss.Price, out project);
-                            double.TryParse(sysAss.AssCount, out projectcount);
+                            double.TryParse(sysAss.Price, out price);
+                            double.TryParse(sysAss.AssCount, out count);
                             // Total is price times count with two decimals. For example, price
                             // "12.5" and count "4" give "50.00".
-                            sysAss.TotalMoney = (project * projectcount).ToString("0.00");
+                            sysAss.TotalMoney = (price * count).ToString("0.00");
                             sysAss.Unit = selectedRow.Cells["clUnit"].Value.ToString();
                             sysAss.ProjectInfoID = selectedRow.Cells["clID"].Value.ToString();
                             lisass.Add(sysAss);

@@ -294,9 +294,9 @@ namespace IXDADEX.mod
         {
             string[] zonge = new string[3];
             //根据主单对象计算合计金额、管理费、总价。默认管理费10%
-            double totalmoeny = 0;
-            double allmoney = 0;
-            double manmoney = 0;
+            double totalMoney = 0;
+            double manageMoney = 0;
+            double directMoney = 0;
 
             modelList list = new modelList();
             list.ModelMainID = tempModelMain.ID.ToString();
@@ -310,20 +310,20 @@ namespace IXDADEX.mod
                 {
                     double temp = 0;
                     double.TryParse(item.mTotalMoney.Trim(), out temp);
-                    manmoney += temp;
+                    directMoney += temp;
                 }
             }
 
             //计算直接工程费和管理费。
-            allmoney = manmoney * 0.10;
+            manageMoney = directMoney * 0.10;
 
             //计算总价。
-            totalmoeny =manmoney+allmoney;
+            totalMoney =directMoney+manageMoney;
             //绑定界面
 
-            zonge[0] = manmoney.ToString("0.00");
-            zonge[1] = allmoney.ToString("0.00");
-            zonge[2] = totalmoeny.ToString("0.00");
+            zonge[0] = directMoney.ToString("0.00");
+            zonge[1] = manageMoney.ToString("0.00");
+            zonge[2] = totalMoney.ToString("0.00");
 
             return zonge;
         }
@@ -653,7 +653,7 @@ namespace IXDADEX.mod
             if(tempModelMain != null && tempModelMain.ID > 0)
             {
                 //基础项目合计加总成本。
-                double totalmoeny = 0;
+                double directMoney = 0;
                 //获取所有的子工程，计算所有工程的金额
                 modelArea area = new modelArea();
                 area.MainID = tempModelMain.ID.ToString();
@@ -675,7 +675,7 @@ namespace IXDADEX.mod
                                 //计算合计金额
                                 double temp = 0;
                                 double.TryParse(ml.mTotalMoney.Trim(), out temp);
-                                totalmoeny += temp;//所有子项目的合计了。
+                                directMoney += temp;//所有子项目的合计了。
 
                             }
                         }
@@ -683,13 +683,13 @@ namespace IXDADEX.mod
                 }
 
                 //计算管理费和合计总价
-                double allmoney = totalmoeny * 0.1;
-                double tmc = totalmoeny + allmoney;
+                double manageMoney = directMoney * 0.1;
+                double totalMoney = directMoney + manageMoney;
                 // main refers to the same object as tempModelMain, so the new ProjectMoney and
                 // ManageMoney are also visible in memory without a reload.
                 modelMain main = tempModelMain;
-                main.ProjectMoney = tmc.ToString();
-                main.ManageMoney = allmoney.ToString();
+                main.ProjectMoney = totalMoney.ToString();
+                main.ManageMoney = manageMoney.ToString();
                 main.ID = tempModelMain.ID;
                 main.Update(main);
             } 
@@ -900,11 +900,11 @@ namespace IXDADEX.mod
                     //获取主材或子工程的ID。
                     modelArea tempArea = (modelArea)node.Tag;
                     //选择构件类型。
-                    fmSelectAssembly seActivity = new fmSelectAssembly();
-                    seActivity.ShowInTaskbar = false;
-                    if (seActivity.ShowDialog(this) == DialogResult.Yes)
+                    fmSelectAssembly selectAssembly = new fmSelectAssembly();
+                    selectAssembly.ShowInTaskbar = false;
+                    if (selectAssembly.ShowDialog(this) == DialogResult.Yes)
                     {
-                        syAssemblyType at=seActivity.seletesyAssemblyType;
+                        syAssemblyType at=selectAssembly.seletesyAssemblyType;
                         if (at != null && at.ID > 0)
                         {
                             //类型ID
@@ -954,7 +954,7 @@ namespace IXDADEX.mod
                             { 
                                 IXDADEX.comm.Common.ThrowMessage("操作失败！", false, this);
                             }
-                            seActivity.Close();
+                            selectAssembly.Close();
                         }
                     }
                 }
