@@ -37,8 +37,7 @@ namespace JalraDor
                        // caller supplies the ID.
                        if (pt.Name.Trim() != "ID")
                        {
-                           string tmp = pt.Name.Trim() + ",";
-                           sql += tmp;
+                           sql += pt.Name.Trim() + ",";
                            // Every value, numbers included, is written as a double-quoted text
                            // literal through QuoteText; a null property becomes an empty string
                            // rather than NULL.
@@ -65,11 +64,8 @@ namespace JalraDor
        /// <returns></returns>
        public int UpdateInfo(T obj)
        {
-           int result = 0;
            string sql = UpdateInfoSQL(obj);
-           result = DbHelperOleDb.ExecuteSql(sql);
-
-           return result;
+           return DbHelperOleDb.ExecuteSql(sql);
 
        }
        /// <summary>
@@ -124,7 +120,6 @@ namespace JalraDor
        /// <returns></returns>
        public int DeleteInfo(T obj)
        {
-           int result = 0;
            int id = 0;
            string sql = "delete from " + this.GetType().Name + " where ID=";
            System.Reflection.PropertyInfo[] pts = obj.GetType().GetProperties();
@@ -139,8 +134,7 @@ namespace JalraDor
                
            }
            sql +=id;
-           result = DbHelperOleDb.ExecuteSql(sql);
-           return result;
+           return DbHelperOleDb.ExecuteSql(sql);
        }
        /// <summary>
        /// 加载所有
@@ -149,8 +143,7 @@ namespace JalraDor
        public T[] LoadAll()
        {
            string sql = "select * from " + this.GetType().Name.Trim();
-           T[] infos = GetDataBySql(sql);
-           return infos;
+           return GetDataBySql(sql);
        }
        /// <summary>
        /// 带查询条件加载所有
@@ -160,8 +153,7 @@ namespace JalraDor
        public T[] LoadAll(params string[] strwhere)
        {
            string sql = GetSQLByStringArrary(strwhere);
-           T[] ts = GetDataBySql(sql);
-           return ts;
+           return GetDataBySql(sql);
        }
        /// <summary>
        /// 加载单个
@@ -170,15 +162,11 @@ namespace JalraDor
        /// <returns></returns>
        public T Load(string[] strwhere)
        {
-           T info = default(T);
-           info = new T();
-
            string sql = GetSQLByStringArrary(strwhere);
            T[] ts = GetDataBySql(sql);
            // No match gives a fresh empty T, never null, so callers can't use null to tell that
            // nothing was found.
-           info = ts != null && ts.Length > 0 ? ts[0] : new T();
-           return info;
+           return ts != null && ts.Length > 0 ? ts[0] : new T();
        }
        /// <summary>
        /// 字符串数组生成SQL
@@ -199,10 +187,7 @@ namespace JalraDor
                    {
                        if (pt.Name.Trim() == ss)
                        {
-                           string tmp = "[" + ss + "]=";
-                           tmp += QuoteText(pt.GetValue(this, null)) + " and ";
-
-                           sql += tmp;
+                           sql += "[" + ss + "]=" + QuoteText(pt.GetValue(this, null)) + " and ";
                            break;
                        }
                    }
@@ -218,7 +203,6 @@ namespace JalraDor
        /// <returns></returns>
        public T Load()
        {
-           T info = default(T);
            // With a null or blank ID no WHERE is added, so the first row of the whole table is
            // returned.
            string sql = "select * from " + this.GetType().Name.Trim();
@@ -236,8 +220,7 @@ namespace JalraDor
                }
            }
            T[] ts = GetDataBySql(sql);
-           info = ts != null && ts.Length > 0 ? ts[0] : new T();
-           return info;
+           return ts != null && ts.Length > 0 ? ts[0] : new T();
        }
        /// <summary>
        /// 根据SQl语句获取对象
@@ -256,8 +239,7 @@ namespace JalraDor
                foreach (DataRow dr in tb.Rows)
                {
                    System.Reflection.PropertyInfo[] pis = this.GetType().GetProperties();
-                   T info = default(T);
-                   info = new T();
+                   T info = new T();
                    foreach (System.Reflection.PropertyInfo pi in pis)
                    {
                        // DBNull becomes "" for a string property and the type's default (0 for an
@@ -325,8 +307,7 @@ namespace JalraDor
                    {
                        if (pt.Name.Trim() != "ID")
                        {
-                           string tmp = pt.Name.Trim() + ",";
-                           sql += tmp;
+                           sql += pt.Name.Trim() + ",";
                            strvalues += QuoteText(pt.GetValue(obj, null)) + ",";
                        }
                    }
@@ -359,14 +340,12 @@ namespace JalraDor
                    {
                        if (pt.Name.Trim() != "ID")
                        {
-                           string tmp = pt.Name.Trim() + ",";
-                           sql += tmp;
+                           sql += pt.Name.Trim() + ",";
                            strvalues += QuoteText(pt.GetValue(obj, null)) + ",";
                        }
                        if (pt.Name.Trim() == "ID")
                        {
-                           string iid = pt.Name.Trim() + ",";
-                           sql += iid;
+                           sql += pt.Name.Trim() + ",";
                            strvalues += pt.GetValue(obj, null) + ",";
                        }
                    }

@@ -117,8 +117,7 @@ namespace JalraDor
             // Reads column AssName, which no property here maps to; the call relies on the table
             // having that column.
             string sql = "select distinct AssName from " + this.GetType().Name;
-            string[] str=GetSingleObjectArraryBySQL(sql);
-            return str;
+            return GetSingleObjectArraryBySQL(sql);
         }
     }
 }

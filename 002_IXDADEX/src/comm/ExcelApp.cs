@@ -528,30 +528,29 @@ namespace IXDADEX.comm
 
         protected virtual void SetBorder(Range cellrange)
         {
-            Range tmpcellrange = cellrange;
-            if (tmpcellrange == null) return;
+            if (cellrange == null) return;
 
-            tmpcellrange.Borders[XlBordersIndex.xlDiagonalDown].LineStyle = Constants.xlNone;
-            tmpcellrange.Borders[XlBordersIndex.xlDiagonalUp].LineStyle = Constants.xlNone;
+            cellrange.Borders[XlBordersIndex.xlDiagonalDown].LineStyle = Constants.xlNone;
+            cellrange.Borders[XlBordersIndex.xlDiagonalUp].LineStyle = Constants.xlNone;
 
-            this.SetBorder(tmpcellrange.Borders[XlBordersIndex.xlEdgeLeft]);
-            this.SetBorder(tmpcellrange.Borders[XlBordersIndex.xlEdgeTop]);
-            this.SetBorder(tmpcellrange.Borders[XlBordersIndex.xlEdgeRight]);
-            this.SetBorder(tmpcellrange.Borders[XlBordersIndex.xlEdgeBottom]);
+            this.SetBorder(cellrange.Borders[XlBordersIndex.xlEdgeLeft]);
+            this.SetBorder(cellrange.Borders[XlBordersIndex.xlEdgeTop]);
+            this.SetBorder(cellrange.Borders[XlBordersIndex.xlEdgeRight]);
+            this.SetBorder(cellrange.Borders[XlBordersIndex.xlEdgeBottom]);
 
             // Inside borders exist only for ranges with more than one cell; the try absorbs the
             // error Excel raises for a single row or column lacking one inside direction.
-            if (tmpcellrange.Cells.Count > 1)
+            if (cellrange.Cells.Count > 1)
             {
                 try
                 {
-                    this.SetBorder(tmpcellrange.Borders[XlBordersIndex.xlInsideHorizontal]);
-                    this.SetBorder(tmpcellrange.Borders[XlBordersIndex.xlInsideVertical]);
+                    this.SetBorder(cellrange.Borders[XlBordersIndex.xlInsideHorizontal]);
+                    this.SetBorder(cellrange.Borders[XlBordersIndex.xlInsideVertical]);
                 }
                 catch { }
             }
 
-            tmpcellrange = null;
+            cellrange = null;
         }
 
 
@@ -654,7 +653,7 @@ namespace IXDADEX.comm
             if (range == null) return;
             range.MergeCells = false;
             range.MergeCells = true;
-            range.Value2 = text == null ? "" : text.Trim(); ;
+            range.Value2 = text == null ? "" : text.Trim();
             range = null;
         }
 
