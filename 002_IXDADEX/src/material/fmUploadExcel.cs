@@ -176,7 +176,7 @@ namespace IXDADEX.material
             {
                 //此方法第二个参数表示列名含在excel文件中，第三个参数是需要读取的列
                 string[] colName = new string[] { "type", "name", "unit", "price", "style", "logo", "mark" };
-                DataColumn[] colList = new DataColumn[7];
+                DataColumn[] colList = new DataColumn[colName.Length];
                 for (int i = 0; i < colName.Length; ++i)
                 {
                     colList[i] = new DataColumn(colName[i]);
@@ -239,7 +239,7 @@ namespace IXDADEX.material
             {
                 //此方法第二个参数表示列名含在excel文件中，第三个参数是需要读取的列
                 string[] colName = new string[] { "unit", "price", "projecttype", "projectname", "mark" };
-                DataColumn[] colList = new DataColumn[5];
+                DataColumn[] colList = new DataColumn[colName.Length];
                 for (int i = 0; i < colName.Length; ++i)
                 {
                     colList[i] = new DataColumn(colName[i]);
