@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress controls that 002_IXDADEX's forms use (XtraTab, XtraEditors,
+// Stand-in for the DevExpress controls that IXDADEX's forms use (XtraTab, XtraEditors,
 // XtraWaitForm, LookAndFeel, Utils), which no registry serves: built on Windows Forms' own
 // controls so that they work on screen. Appearance and skin settings only choose a look and are
 // kept without effect.

@@ -1,5 +1,5 @@
 // Stand-in for the Krypton Toolkit (ComponentFactory.Krypton.Toolkit), which no registry serves:
-// the controls that 002_IXDADEX's forms use, built on Windows Forms' own controls so that they
+// the controls that IXDADEX's forms use, built on Windows Forms' own controls so that they
 // work on screen. Palette and style properties only choose a look and are kept without effect.
 using System;
 using System.ComponentModel;
